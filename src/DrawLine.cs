@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// This has no behaviour, so attaching it changes nothing at runtime.
+/// </summary>
+public class DrawLine : MonoBehaviour
+{
+	void Start()
+	{
+	}
+
+	void Update()
+	{
+	}
+}
