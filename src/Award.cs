@@ -15,7 +15,7 @@ public class Award : SimpleState
 
     void Awake()
     {
-        variables = GetComponent<Variables>().declarations;
+        v = GetComponent<Variables>().declarations;
     }
 
 
@@ -24,7 +24,7 @@ public class Award : SimpleState
         base.激活();
         // Split pickups add to the player's split count as soon as they activate, before any
         // contact. A three-way split adds 2 because it spawns two extra balls.
-        switch (variables.Get<string>("奖励类型"))
+        switch (v.Get<string>("奖励类型"))
         {
             case "三分裂":
                 Player.I.获得分裂次数 += 2;
@@ -52,7 +52,7 @@ public class Award : SimpleState
     public override void SetState(string state)
     {
         this.state = state;
-        父组对象 = variables.Get("父组对象") as GameObject;
+        父组对象 = v.Get("父组对象") as GameObject;
 
         StopCoroutine1(状态Coroutine);
         StopCoroutine1(动画Coroutine);
@@ -69,7 +69,7 @@ public class Award : SimpleState
                 GetComponent<Collider2D>().enabled = false;
                 if (transform.position.y < 8)
                 {
-                    var go = LeanPool.Spawn(variables.Get<GameObject>("出生特效"));
+                    var go = LeanPool.Spawn(v.Get<GameObject>("出生特效"));
                     go.transform.position = transform.position;
                     // The effect is moved 30 units along -z from the pickup, and the pool takes it
                     // back after 1 second.
@@ -77,7 +77,7 @@ public class Award : SimpleState
                     LeanPool.Despawn(go, 1);
                 }
 
-                动画Coroutine = StartCoroutine(缩放动画(0.5f, variables.Get<AnimationCurve>("出生动画曲线")));
+                动画Coroutine = StartCoroutine(缩放动画(0.5f, v.Get<AnimationCurve>("出生动画曲线")));
                 yield return 动画Coroutine;
 
                 SetState("激活");
@@ -87,7 +87,7 @@ public class Award : SimpleState
                 break;
             case "死亡动画":
                 GetComponent<Collider2D>().enabled = false;
-                动画Coroutine = StartCoroutine(缩放动画(0.5f, variables.Get<AnimationCurve>("死亡动画曲线")));
+                动画Coroutine = StartCoroutine(缩放动画(0.5f, v.Get<AnimationCurve>("死亡动画曲线")));
                 yield return 动画Coroutine;
 
                 // The handles are cleared after despawn so a reused pooled instance starts with no
@@ -101,7 +101,7 @@ public class Award : SimpleState
 
     private void OnTriggerEnter2D(Collider2D collision)
     {
-        switch (variables.Get<string>("奖励类型"))
+        switch (v.Get<string>("奖励类型"))
         {
             case "太阳":
                 Player.I.太阳属性 += GameConfig.I.关卡配置.大属性值增加;

@@ -7,8 +7,7 @@ namespace Ludiq.Generated.Aot
     /// even though nothing calls them. None of these methods is meant to run. Each exists only so
     /// the build sees the members and generic types it names.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
 
