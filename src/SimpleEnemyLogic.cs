@@ -26,9 +26,10 @@ public class SimpleEnemyLogic : SimpleState
 
     private void Awake()
     {
-        // Both hooks must exist as keys before WaveEffect.OnEnable appends handlers to them.
+        // The hooks must exist as keys before WaveEffect.OnEnable and CollisionEffect.OnEnable append handlers to them.
         actionDict["激活事件"] = null;
         actionDict["死亡前"] = null;
+        actionDict["碰撞事件"] = null;
         spriteRender = GetComponentInChildren<SpriteRenderer>();
         v = (GetComponent<Variables>().declarations as VariableDeclarations);
         ec = v.Get<EnemyComponent>("配置");
@@ -164,6 +165,10 @@ public class SimpleEnemyLogic : SimpleState
         switch (state)
         {
             case "激活":
+                if (actionDict["碰撞事件"] != null)
+                {
+                    actionDict["碰撞事件"](target);
+                }
                 float num = v.Get<float>("生命值");
                 float num2 = num - this.获取其他物体对象属性<float>(target, "攻击力") - Player.I.能量伤害;
                 num2 = ((num2 < 0f) ? 0f : num2);

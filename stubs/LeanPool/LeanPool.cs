@@ -48,7 +48,7 @@ namespace Lean.Pool
         internal bool Despawn(GameObject clone)
         {
             if (!clones.Contains(clone)) return false;
-            if (clone.activeSelf)
+            if (!despawned.Contains(clone))
             {
                 clone.SetActive(false);
                 despawned.Push(clone);
