@@ -35,7 +35,7 @@ public class MathTools : MonoBehaviour {
 			else
 			{
 				//否则，指定适当的Hp,防止太平均,防止通过
-				int hp = Random.Range(1, totalHp<10?totalHp:(int)(totalHp*0.7f));
+				int hp = Mathf.Min(totalHp, Random.Range(1, totalHp<10?totalHp:(int)(totalHp*0.7f)));
 				totalHp -= hp;
 				temp.Hp = hp;
 			}
