@@ -40,4 +40,31 @@ public class PlayerTests
         player.减速消耗能量();                                   // − 5 × 0.1 × 41
         Assert.Equal(0f, player.能量);
     }
+
+    [Fact]
+    public void Collision_energy_is_rate_limited_and_clamped_and_Update_allows_a_new_charge()
+    {
+        Scene.Build();
+        Scene.关卡配置.月亮能量间隔曲线 = AnimationCurve.Linear(0, 1, 100, 1);
+        var player = Player.I;
+        player.能量 = 28;
+        Host.Frame(0.5f);
+        player.碰撞增加能量(5);                                    // within the first 1 s interval
+        Assert.Equal(28f, player.能量);
+        Host.Frame(0.6f);
+        player.碰撞增加能量(5);
+        Assert.Equal(30f, player.能量);                             // clamped at the cap
+        Assert.Equal("同步能量 True", Scene.UI事件[^1]);
+        player.碰撞增加能量(-50);
+        Assert.Equal(30f, player.能量);
+        Host.Frame(1.1f);
+        player.碰撞增加能量(-50);
+        Assert.Equal(0f, player.能量);
+
+        player.能量 = 20;
+        player.强化能量消耗();
+        Host.Frame(0.02f);                                          // Update clears the per-frame flag
+        player.强化能量消耗();
+        Assert.Equal(2.52f, player.能量, 3);                       // 10.8 − (8 + 2.8 × 0.1)
+    }
 }
