@@ -100,37 +100,43 @@ public class EffectTests
         Assert.Same(fx, LeanPool.Spawn(prefab.GetComponent<WaveEffect>().冲击波prefab));
     }
 
+    static GameObject 撞敌人(WaveType type)
+    {
+        var prefab = Scene.敌人("撞");
+        prefab.AddComponent<CollisionEffect>().waveType = type;
+        return prefab;
+    }
+
+    /// <summary>A ball hits the enemy; returns the custom events the ball got.</summary>
+    static List<string> 撞击(GameObject enemy)
+    {
+        var ball = Scene.球(1);
+        var events = new List<string>();
+        CustomEvent.Listen(ball, (name, args) => events.Add(string.Join(" ", args.Prepend(name))));
+        enemy.GetComponent<SimpleEnemyLogic>().CollisionExcuet(ball, new[] { new ContactPoint2D(Vector2.zero) });
+        return events;
+    }
+
     [Fact]
     public void Collision_effect_sends_its_effect_to_the_ball()
     {
         Scene.Build();
-        var prefab = Scene.敌人("撞");
-        prefab.AddComponent<CollisionEffect>().waveType = WaveType.失控;
-        var enemy = Scene.成员(Scene.关卡(prefab))[0];
+        var enemy = Scene.成员(Scene.关卡(撞敌人(WaveType.失控)))[0];
         Scene.Run(0.6f);
-        var ball = Scene.球(1);
-        var events = new List<string>();
-        CustomEvent.Listen(ball, (name, args) => events.Add(name + " " + string.Join(" ", args)));
-        enemy.GetComponent<SimpleEnemyLogic>().CollisionExcuet(ball, new[] { new ContactPoint2D(Vector2.zero) });
-        Assert.Equal(new[] { "失控 (0.00, 3.00, 0.00)" }, events);
+        Assert.Equal(new[] { "失控 (0.00, 3.00, 0.00)" }, 撞击(enemy));
     }
 
     [Fact]
     public void Collision_effect_does_not_stack_on_pooled_reuse()
     {
         Scene.Build();
-        var prefab = Scene.敌人("撞");
-        prefab.AddComponent<CollisionEffect>().waveType = WaveType.冰冻;
+        var prefab = 撞敌人(WaveType.冰冻);
         var enemy = Scene.成员(Scene.关卡(prefab))[0];
         Scene.Run(0.6f);
         enemy.GetComponent<SimpleEnemyLogic>().非正常销毁();
         Scene.Run(0.6f);
         Assert.Same(enemy, Scene.成员(Scene.关卡(prefab))[0]);
         Scene.Run(0.6f);
-        var ball = Scene.球(1);
-        var events = new List<string>();
-        CustomEvent.Listen(ball, (name, args) => events.Add(name));
-        enemy.GetComponent<SimpleEnemyLogic>().CollisionExcuet(ball, new[] { new ContactPoint2D(Vector2.zero) });
-        Assert.Equal(new[] { "冰冻" }, events);
+        Assert.Equal(new[] { "冰冻" }, 撞击(enemy));
     }
 }

@@ -78,22 +78,12 @@ namespace UnityEngine
             return default;
         }
 
-        public T GetComponentInChildren<T>()
-        {
-            var own = GetComponent<T>();
-            if (own != null) return own;
-            foreach (var child in transform.children)
-            {
-                var found = child.gameObject.GetComponentInChildren<T>();
-                if (found != null) return found;
-            }
-            return default;
-        }
+        public T GetComponentInChildren<T>() => (T)(object)GetComponentInChildren(typeof(T));
 
         public Component GetComponentInChildren(Type type)
         {
             foreach (var c in components)
-                if (type.IsInstanceOfType(c)) return c;
+                if (type.IsInstanceOfType(c) && !c.destroyed) return c;
             foreach (var child in transform.children)
             {
                 var found = child.gameObject.GetComponentInChildren(type);
@@ -186,7 +176,7 @@ namespace UnityEngine
         }
     }
 
-    public sealed class Transform : Component, IEnumerable
+    public sealed class Transform : Component
     {
         [SerializeField] Vector3 m_LocalPosition;
         [SerializeField] Quaternion m_LocalRotation = Quaternion.identity;
@@ -240,7 +230,6 @@ namespace UnityEngine
 
         public int childCount => children.Count;
         public Transform GetChild(int index) => children[index];
-        public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
 
         /// <summary>Finds a child by name; a path "a/b" goes down several levels.</summary>
         public Transform Find(string path)
