@@ -79,26 +79,21 @@ namespace Lean.Pool
 
         public static GameObject Spawn(GameObject prefab) => Spawn(prefab, true);
 
-        public static GameObject Spawn(GameObject prefab, bool active)
-        {
-            var go = Pool(prefab).Take(null);
-            go.transform.localPosition = prefab.transform.localPosition;
-            go.transform.localRotation = prefab.transform.localRotation;
-            go.SetActive(active);
-            return go;
-        }
+        public static GameObject Spawn(GameObject prefab, bool active) => Spawn(prefab, prefab.transform.localPosition, prefab.transform.localRotation, null, active);
 
-        public static GameObject Spawn(GameObject prefab, Vector3 position) => Spawn(prefab, position, prefab.transform.localRotation, null);
+        public static GameObject Spawn(GameObject prefab, Vector3 position) => Spawn(prefab, position, prefab.transform.localRotation, null, true);
 
-        public static GameObject Spawn(GameObject prefab, Vector3 position, Quaternion rotation, bool active) => Spawn(prefab, position, rotation, null);
+        public static GameObject Spawn(GameObject prefab, Vector3 position, Quaternion rotation, bool active) => Spawn(prefab, position, rotation, null, active);
+
+        public static GameObject Spawn(GameObject prefab, Vector3 position, Quaternion rotation, Transform parent) => Spawn(prefab, position, rotation, parent, true);
 
         /// <summary>Under a parent, position and rotation are local to it.</summary>
-        public static GameObject Spawn(GameObject prefab, Vector3 position, Quaternion rotation, Transform parent)
+        static GameObject Spawn(GameObject prefab, Vector3 position, Quaternion rotation, Transform parent, bool active)
         {
             var go = Pool(prefab).Take(parent);
             go.transform.localPosition = position;
             go.transform.localRotation = rotation;
-            go.SetActive(true);
+            go.SetActive(active);
             return go;
         }
 

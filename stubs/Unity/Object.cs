@@ -23,7 +23,7 @@ namespace UnityEngine
         public static T Instantiate<T>(T original) where T : Object
         {
             var go = original as GameObject ?? ((Component)(object)original).gameObject;
-            var clone = Host.Clone(go, true, out var map);
+            Host.Clone(go, true, out var map);
             return (T)map[original];
         }
 
