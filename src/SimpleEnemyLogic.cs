@@ -153,6 +153,7 @@ public class SimpleEnemyLogic : SimpleState
         else
         {
             yield return StartCoroutine(缩放动画(0.5f, ec.死亡动画曲线));
+            LeanPool.Despawn(血条, 0f);
         }
     }
 

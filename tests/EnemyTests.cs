@@ -47,6 +47,7 @@ public class EnemyTests
         Assert.False(enemy.GetComponent<Collider2D>().enabled);
         Scene.Run(0.6f);
         Assert.False(enemy.activeSelf);
+        Assert.False(bar.gameObject.activeSelf);                    // the bar is back in its pool
     }
 
     [Fact]
