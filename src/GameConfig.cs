@@ -51,9 +51,9 @@ public class GameConfig : Sirenix.OdinInspector.SerializedMonoBehaviour
     }
 
     /// <summary>
-    /// Up to floor 4000, the big curve is sampled at floor/1000 (e.g. floor 250 gives 0.25). Beyond
-    /// that, e.g. floor 4001 gives 大周期 1001 and 小周期 1. The small curve is sampled at floor % 4
-    /// (0–3). 百分比 50 halves the result.
+    /// The big curve is sampled at 大周期/1000 (e.g. floor 250 gives 大周期 63, so 0.063). Beyond
+    /// floor 4000 the small curve joins in, e.g. floor 4001 gives 大周期 1001 and 小周期 1. The small
+    /// curve is sampled at floor % 4 (0–3). 百分比 50 halves the result.
     /// </summary>
     public float 通常敌人血量(int 当前层数, int 百分比 = 100)
     {
@@ -66,7 +66,7 @@ public class GameConfig : Sirenix.OdinInspector.SerializedMonoBehaviour
         }
         if (大周期 <=1000)
         {
-            return 关卡配置.大关卡生命总比例 * 关卡配置.大关卡生命值曲线.Evaluate(当前层数 / 1000f) * 百分比 / 100f;
+            return 关卡配置.大关卡生命总比例 * 关卡配置.大关卡生命值曲线.Evaluate(大周期 / 1000f) * 百分比 / 100f;
         }
         else
         {

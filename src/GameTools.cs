@@ -5,15 +5,15 @@ using Bolt;
 public class GameTools
 {
 	/// <summary>
-	/// Perlin noise is roughly 0 to 1, so subtracting 0.5 keeps the drift within about half a unit
-	/// of the cached position.
+	/// Perlin noise is roughly 0 to 1, so subtracting 0.5 keeps the drift within about half of 漂移距离
+	/// from the cached position.
 	/// </summary>
 	public static void 原点漂移(Transform 漂移物, float 速度, float 漂移距离, float 时间轴偏移, Vector3 缓存初始位置)
 	{
 		float time = Time.time * 速度+时间轴偏移;
 		float x = Mathf.PerlinNoise(time, 0);
 		float y = Mathf.PerlinNoise(0, time);
-		漂移物.localPosition = 缓存初始位置 + new Vector3(x - 0.5f, y - 0.5f);
+		漂移物.localPosition = 缓存初始位置 + new Vector3(x - 0.5f, y - 0.5f) * 漂移距离;
 	}
 	public static void 变色核心(SpriteRenderer 核心图片, Color 颜色1, Color 颜色2, float 变色速度)
 	{

@@ -32,7 +32,7 @@ public class GameConfigTests
         level.大关卡生命值曲线 = AnimationCurve.Linear(0, 5, 10, 10005);    // 5 + 1000 x
         level.小关卡生命值曲线 = AnimationCurve.Linear(0, 1, 3, 4);         // 1 + x
         Assert.Equal(5f, GameConfig.I.通常敌人血量(0, 50), 2);              // curve(0)
-        Assert.Equal(4005f, GameConfig.I.通常敌人血量(4000, 50), 2);        // curve(4000 / 1000)
+        Assert.Equal(1005f, GameConfig.I.通常敌人血量(4000, 50), 2);        // curve(1000 / 1000)
         Assert.Equal(2012f, GameConfig.I.通常敌人血量(4001, 50), 2);        // curve(1001 / 1000) × small(1)
     }
 }
