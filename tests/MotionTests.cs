@@ -76,8 +76,8 @@ public class MotionTests
         for (int i = 0; i < 20; i++)
         {
             Host.Frame(0.1f);
-            GameTools.原点漂移(drift, 1, 0.1f, 0.3f, new Vector3(2, 2));
-            Assert.True((drift.localPosition - new Vector3(2, 2)).magnitude <= 0.071f);
+            GameTools.原点漂移(drift, 1, 1, 0.3f, new Vector3(2, 2));
+            Assert.True((drift.localPosition - new Vector3(2, 2)).magnitude <= 0.71f);
             seen.Add(drift.localPosition);
         }
         Assert.True(seen.Count > 10);
