@@ -54,8 +54,8 @@ public class Award : SimpleState
         this.state = state;
         父组对象 = v.Get("父组对象") as GameObject;
 
-        StopCoroutine1(状态Coroutine);
-        StopCoroutine1(动画Coroutine);
+        StopCoroutineIfRunning(状态Coroutine);
+        StopCoroutineIfRunning(动画Coroutine);
         状态Coroutine = StartCoroutine(OnEnterState());
     }
 

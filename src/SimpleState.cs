@@ -5,7 +5,7 @@ public abstract class SimpleState : GameElement
 {
     protected string state;
 
-    protected void StopCoroutine1(Coroutine c)
+    protected void StopCoroutineIfRunning(Coroutine c)
     {
         if (c != null)
         {
@@ -28,9 +28,9 @@ public abstract class SimpleState : GameElement
         while (Time.time - inTime < tickTime)
         {
             float p = Mathf.InverseLerp(0f, 0.5f, Time.time - inTime);
-            base.transform.localScale = 动画曲线.Evaluate(p) * 原始大小;
+            transform.localScale = 动画曲线.Evaluate(p) * 原始大小;
             yield return new WaitForEndOfFrame();
         }
-        base.transform.localScale = 原始大小;
+        transform.localScale = 原始大小;
     }
 }
