@@ -23,16 +23,16 @@ public class PrefabGroup : GameElement
     public override void 激活()
     {
         base.激活();
-        v = (base.GetComponent<Variables>().declarations as VariableDeclarations);
+        v = GetComponent<Variables>().declarations;
         父组对象 = v.Get("父组对象") as GameObject;
         OnActive();
-        GameTools.设定所在层(base.gameObject);
+        GameTools.设定所在层(gameObject);
     }
 
     private void OnActive()
     {
-        List<GameObject> list = Variables.ActiveScene.Get<List<GameObject>>("加载批处理父组物体");
-        List<ChlidPrefabInfo> list2 = Variables.ActiveScene.Get<List<ChlidPrefabInfo>>("加载批处理info");
+        List<GameObject> 批处理父组物体 = Variables.ActiveScene.Get<List<GameObject>>("加载批处理父组物体");
+        List<ChlidPrefabInfo> 批处理info = Variables.ActiveScene.Get<List<ChlidPrefabInfo>>("加载批处理info");
         // Listeners run before queuing, so a handler that rewrites chlidInfos (prefab, rotation)
         // changes what gets queued.
         if (enemyBeforeGenerateEvent != null)
@@ -43,8 +43,8 @@ public class PrefabGroup : GameElement
         // stay index-aligned; an empty chlidInfos queues nothing.
         chlidInfos.ForEach(delegate (ChlidPrefabInfo item)
         {
-            list.Add(base.gameObject);
-            list2.Add(item);
+            批处理父组物体.Add(gameObject);
+            批处理info.Add(item);
         });
     }
 
@@ -94,33 +94,33 @@ public class PrefabGroup : GameElement
     {
         if (是否有死亡降生物())
         {
-            GameObject gameObject = GameTools.获取最外层的父组对象(base.gameObject);
-            死亡降生物.parent = GameTools.获取最外层的父组对象(base.gameObject).transform;
+            GameObject 最外层父组 = GameTools.获取最外层的父组对象(gameObject);
+            死亡降生物.parent = GameTools.获取最外层的父组对象(gameObject).transform;
             GameObject go = SpawnItem(死亡降生物);
             // Registers the spawn in the outermost group's active list, so that group waits for it
             // before it is itself destroyed.
-            FromPrefabGroupToList(go, gameObject);
+            FromPrefabGroupToList(go, 最外层父组);
             // Placed after spawning because SpawnItem uses info.pos; the flag picks the last dead
             // child's position or this group's position.
-            go.transform.position = (死亡降生物的出生位置否跟随最后一个物体 ? child.transform.position : base.transform.position);
+            go.transform.position = (死亡降生物的出生位置否跟随最后一个物体 ? child.transform.position : transform.position);
             go.GetComponent<GameElement>().激活();
         }
         // The reward uses the same position rule as the follow-up enemy.
-        if ((bool)消灭奖励)
+        if (消灭奖励)
         {
-            GameObject gameObject2 = GameTools.获取最外层的父组对象(base.gameObject);
+            GameObject 最外层父组 = GameTools.获取最外层的父组对象(gameObject);
             GameObject go2 = SpawnItem(new ChlidPrefabInfo
             {
                 prefab = 消灭奖励.GetARadomAward(),
-                parent = GameTools.获取最外层的父组对象(base.gameObject).transform
+                parent = GameTools.获取最外层的父组对象(gameObject).transform
             });
-            FromPrefabGroupToList(go2, gameObject2);
-            go2.transform.position = (死亡降生物的出生位置否跟随最后一个物体 ? child.transform.position : base.transform.position);
+            FromPrefabGroupToList(go2, 最外层父组);
+            go2.transform.position = (死亡降生物的出生位置否跟随最后一个物体 ? child.transform.position : transform.position);
             go2.GetComponent<GameElement>().激活();
         }
         正常销毁通知父组();
         清理多余子物体();
-        Lean.Pool.LeanPool.Despawn(base.gameObject);
+        Lean.Pool.LeanPool.Despawn(gameObject);
     }
 
     /// <summary>
@@ -141,25 +141,25 @@ public class PrefabGroup : GameElement
     {
         base.非正常销毁();
         清理多余子物体();
-        Lean.Pool.LeanPool.Despawn(base.gameObject);
+        Lean.Pool.LeanPool.Despawn(gameObject);
     }
 
     public void GetChildrenTotal(List<GameObject> saveList)
     {
-        GetChildrenTotal(GameTools.获取最外层的父组对象(base.gameObject).GetComponent<Variables>().declarations.Get<List<GameObject>>("已激活敌人列表"), saveList);
+        GetChildrenTotal(GameTools.获取最外层的父组对象(gameObject).GetComponent<Variables>().declarations.Get<List<GameObject>>("已激活敌人列表"), saveList);
     }
 
     /// <summary>
     /// Recurses through nested groups, collecting only leaf objects, never PrefabGroup objects.
     /// </summary>
-    private void GetChildrenTotal(List<GameObject> enmeyList, List<GameObject> saveList)
+    private void GetChildrenTotal(List<GameObject> enemyList, List<GameObject> saveList)
     {
-        enmeyList.ForEach(delegate (GameObject item)
+        enemyList.ForEach(delegate (GameObject item)
         {
-            PrefabGroup component = item.GetComponent<PrefabGroup>();
-            if (component)
+            PrefabGroup childGroup = item.GetComponent<PrefabGroup>();
+            if (childGroup)
             {
-                GetChildrenTotal(item.GetComponent<PrefabGroup>().v.Get<List<GameObject>>("已激活敌人列表"), saveList);
+                GetChildrenTotal(childGroup.v.Get<List<GameObject>>("已激活敌人列表"), saveList);
             }
             else
             {
@@ -184,24 +184,24 @@ public class PrefabGroup : GameElement
     /// </summary>
     public static GameObject SpawnItem(ChlidPrefabInfo info)
     {
-        GameObject gameObject = Lean.Pool.LeanPool.Spawn(info.prefab, info.pos, Quaternion.Euler(info.rot.x, info.rot.y, info.rot.z), info.parent);
-        Variables.Object(gameObject).Set("原始大小", new Vector3(info.Size.x, info.Size.y, 1f));
-        Transform transform = gameObject.transform.Find("图片");
-        if ((bool)transform)
+        GameObject go = Lean.Pool.LeanPool.Spawn(info.prefab, info.pos, Quaternion.Euler(info.rot.x, info.rot.y, info.rot.z), info.parent);
+        Variables.Object(go).Set("原始大小", new Vector3(info.Size.x, info.Size.y, 1f));
+        Transform 图片 = go.transform.Find("图片");
+        if (图片)
         {
-            SimpleEnemyLogic component = gameObject.GetComponent<SimpleEnemyLogic>();
+            SimpleEnemyLogic logic = go.GetComponent<SimpleEnemyLogic>();
             // An auto-coloured enemy whose info colour is still white takes a random palette
             // colour; any other colour is applied as given.
-            if ((bool)component && component.自动颜色 && info.color == Color.white)
+            if (logic && logic.自动颜色 && info.color == Color.white)
             {
-                transform.GetComponent<SpriteRenderer>().color = GameConfig.I.cm.ColorGroup[UnityEngine.Random.Range(0, GameConfig.I.cm.ColorGroup.Count)];
+                图片.GetComponent<SpriteRenderer>().color = GameConfig.I.cm.ColorGroup[UnityEngine.Random.Range(0, GameConfig.I.cm.ColorGroup.Count)];
             }
             else
             {
-                transform.GetComponent<SpriteRenderer>().color = (Color)info.color;
+                图片.GetComponent<SpriteRenderer>().color = info.color;
             }
         }
-        return gameObject;
+        return go;
     }
 
     /// <summary>
@@ -210,27 +210,27 @@ public class PrefabGroup : GameElement
     /// </summary>
     public static GameObject 关卡生成(GameObject 关卡配置物体, Vector3 pos)
     {
-        GameObject gameObject = new GameObject();
-        Variables.Object(gameObject).Set("所在层", Variables.ActiveScene.Get<int>("CurLayer"));
-        gameObject.transform.parent = Variables.ActiveScene.Get<GameObject>("敌人组").transform;
-        gameObject.transform.localPosition = pos;
+        GameObject 组物体 = new GameObject();
+        Variables.Object(组物体).Set("所在层", Variables.ActiveScene.Get<int>("CurLayer"));
+        组物体.transform.parent = Variables.ActiveScene.Get<GameObject>("敌人组").transform;
+        组物体.transform.localPosition = pos;
         List<ChlidPrefabInfo> 配置 = 关卡配置物体.GetComponent<PrefabGroup>().chlidInfos;
-        for (int num = 0; num < 配置.Count; num++)
+        for (int i = 0; i < 配置.Count; i++)
         {
             // Mutates the shared config entries of the source object, so their parent now refers
             // to this new group.
-            配置[num].parent = gameObject.transform;
+            配置[i].parent = 组物体.transform;
         }
-        添加配置(gameObject, 配置);
-        return gameObject;
+        添加配置(组物体, 配置);
+        return 组物体;
     }
 
     public static void 添加配置(GameObject 父组物体, List<ChlidPrefabInfo> 配置)
     {
-        for (int num = 0; num < 配置.Count; num++)
+        for (int i = 0; i < 配置.Count; i++)
         {
             Variables.ActiveScene.Get<List<GameObject>>("加载批处理父组物体").Add(父组物体);
-            Variables.ActiveScene.Get<List<ChlidPrefabInfo>>("加载批处理info").Add(配置[num]);
+            Variables.ActiveScene.Get<List<ChlidPrefabInfo>>("加载批处理info").Add(配置[i]);
         }
     }
 

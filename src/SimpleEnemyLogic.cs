@@ -31,7 +31,7 @@ public class SimpleEnemyLogic : SimpleState
         actionDict["死亡前"] = null;
         actionDict["碰撞事件"] = null;
         spriteRender = GetComponentInChildren<SpriteRenderer>();
-        v = (GetComponent<Variables>().declarations as VariableDeclarations);
+        v = GetComponent<Variables>().declarations;
         ec = v.Get<EnemyComponent>("配置");
     }
 
@@ -48,8 +48,8 @@ public class SimpleEnemyLogic : SimpleState
     {
         this.state = state;
         父组对象 = v.Get("父组对象") as GameObject;
-        StopCoroutine1(状态Coroutine);
-        StopCoroutine1(动画Coroutine);
+        StopCoroutineIfRunning(状态Coroutine);
+        StopCoroutineIfRunning(动画Coroutine);
         状态Coroutine = StartCoroutine(OnEnterState());
     }
 
@@ -62,13 +62,13 @@ public class SimpleEnemyLogic : SimpleState
                 注册血条();
                 // Max health depends on the parent group's layer and this enemy's strength; health
                 // starts full.
-                v.Set("最大生命值", GameConfig.I.通常敌人血量(this.获取父组对象属性<int>("所在层"), ec.强度));
-                v.Set("生命值", (float)v.Get<float>("最大生命值"));
+                v.Set("最大生命值", GameConfig.I.通常敌人血量(获取父组对象属性<int>("所在层"), ec.强度));
+                v.Set("生命值", v.Get<float>("最大生命值"));
                 // The spawn effect appears only below y = 8, pushed 30 units toward the camera.
-                if (base.transform.position.y < 8f && ec.出生特效)
+                if (transform.position.y < 8f && ec.出生特效)
                 {
                     GameObject pgo = LeanPool.Spawn(ec.出生特效, true);
-                    pgo.transform.position = base.transform.position;
+                    pgo.transform.position = transform.position;
                     pgo.transform.Translate(-Vector3.forward * 30f);
                     LeanPool.Despawn(pgo, 1f);
                 }
@@ -83,18 +83,18 @@ public class SimpleEnemyLogic : SimpleState
                     // letting listeners such as the wave effect release their objects.
                     if (actionDict["死亡前"] != null)
                     {
-                        actionDict["死亡前"](base.gameObject);
+                        actionDict["死亡前"](gameObject);
                     }
-                    if ((UnityEngine.Object)掉落奖励 != (UnityEngine.Object)null)
+                    if (掉落奖励 != null)
                     {
-                        GameObject gameObject = GameTools.获取最外层的父组对象(base.gameObject);
+                        GameObject 最外层父组 = GameTools.获取最外层的父组对象(gameObject);
                         GameObject item = PrefabGroup.SpawnItem(new ChlidPrefabInfo
                         {
                             prefab = 掉落奖励.GetARadomAward(),
-                            parent = GameTools.获取最外层的父组对象(base.gameObject).transform
+                            parent = GameTools.获取最外层的父组对象(gameObject).transform
                         });
-                        PrefabGroup.FromPrefabGroupToList(item, gameObject);
-                        item.transform.position = base.transform.position;
+                        PrefabGroup.FromPrefabGroupToList(item, 最外层父组);
+                        item.transform.position = transform.position;
                         item.GetComponent<GameElement>().激活();
                     }
                     // Disabling the collider stops further hits during the death animation.
@@ -103,7 +103,7 @@ public class SimpleEnemyLogic : SimpleState
                     yield return 动画Coroutine;
                     // The coroutine fields are cleared after despawn so a reused pooled instance
                     // starts without stale handles.
-                    LeanPool.Despawn(base.gameObject);
+                    LeanPool.Despawn(gameObject);
                     状态Coroutine = null;
                     动画Coroutine = null;
                     血条Coroutine = null;
@@ -122,20 +122,16 @@ public class SimpleEnemyLogic : SimpleState
 
     private void Update()
     {
-        string text = state;
-        if (text != null)
+        // The active hook runs every frame; the wave effect counts down its timer from it.
+        if (state == "激活" && actionDict["激活事件"] != null)
         {
-            // The active hook runs every frame; the wave effect counts down its timer from it.
-            if (text == "激活" && actionDict["激活事件"] != null)
-            {
-                actionDict["激活事件"](base.gameObject);
-            }
+            actionDict["激活事件"](gameObject);
         }
     }
 
     private IEnumerator 死亡动画()
     {
-        if ((bool)ec.死亡特效)
+        if (ec.死亡特效)
         {
             GameObject pgo = LeanPool.Spawn(ec.死亡特效, true);
             LeanPool.Despawn(pgo, 1f);
@@ -170,17 +166,17 @@ public class SimpleEnemyLogic : SimpleState
                 {
                     actionDict["碰撞事件"](target);
                 }
-                float num = v.Get<float>("生命值");
-                float num2 = num - this.获取其他物体对象属性<float>(target, "攻击力") - Player.I.能量伤害;
-                num2 = ((num2 < 0f) ? 0f : num2);
-                v.Set("生命值", (float)num2);
-                if ((bool)ec.撞击特效)
+                float 生命值 = v.Get<float>("生命值");
+                float 剩余生命值 = 生命值 - 获取其他物体对象属性<float>(target, "攻击力") - Player.I.能量伤害;
+                剩余生命值 = 剩余生命值 < 0f ? 0f : 剩余生命值;
+                v.Set("生命值", 剩余生命值);
+                if (ec.撞击特效)
                 {
                     LeanPool.Despawn(LeanPool.Spawn(ec.撞击特效, new Vector3(cp2ds[0].point.x, cp2ds[0].point.y, -20f)), 1f);
                     命中特效(0.2f);
                 }
                 血条特效();
-                if (num2 <= 0f)
+                if (剩余生命值 <= 0f)
                 {
                     // Score is the fixed kill score, awarded only when health reaches zero.
                     Variables.ActiveScene.Get<GameObject>("游戏控制器").Trigger("得分", 正常消灭得分);
@@ -196,22 +192,21 @@ public class SimpleEnemyLogic : SimpleState
         // Objects on layer 14 never damage this enemy.
         if (collision.gameObject.layer != 14)
         {
-            string text = state;
-            if (text != null && text == "激活")
+            if (state == "激活")
             {
-                float num = v.Get<float>("生命值");
-                float num2 = num - this.获取其他物体对象属性<float>(collision.gameObject, "攻击力");
-                num2 = ((num2 < 0f) ? 0f : num2);
-                v.Set("生命值", (float)num2);
+                float 生命值 = v.Get<float>("生命值");
+                float 剩余生命值 = 生命值 - 获取其他物体对象属性<float>(collision.gameObject, "攻击力");
+                剩余生命值 = 剩余生命值 < 0f ? 0f : 剩余生命值;
+                v.Set("生命值", 剩余生命值);
                 // Score equals damage actually dealt, e.g. health 2 hit for 5 scores 2, not 5.
-                Variables.ActiveScene.Get<GameObject>("游戏控制器").Trigger("得分", num - num2);
-                if ((bool)ec.撞击特效)
+                Variables.ActiveScene.Get<GameObject>("游戏控制器").Trigger("得分", 生命值 - 剩余生命值);
+                if (ec.撞击特效)
                 {
                     LeanPool.Despawn(LeanPool.Spawn(ec.撞击特效, new Vector3(collision.transform.position.x, collision.transform.position.y, -20f)), 1f);
                     命中特效(0.2f);
                 }
                 血条特效();
-                if (num2 <= 0f)
+                if (剩余生命值 <= 0f)
                 {
                     正常销毁通知父组();
                     SetState("死亡动画");
@@ -223,10 +218,10 @@ public class SimpleEnemyLogic : SimpleState
     public void 血条特效()
     {
         // Restarting the timer keeps the bar visible for 5 s after the latest hit.
-        StopCoroutine1(血条Coroutine);
-        SpriteRenderer component = 血条.GetComponent<SpriteRenderer>();
-        component.enabled = true;
-        GameTools.血条值(component, v.Get<float>("生命值") / v.Get<float>("最大生命值"));
+        StopCoroutineIfRunning(血条Coroutine);
+        SpriteRenderer 血条图片 = 血条.GetComponent<SpriteRenderer>();
+        血条图片.enabled = true;
+        GameTools.血条值(血条图片, v.Get<float>("生命值") / v.Get<float>("最大生命值"));
         血条Coroutine = StartCoroutine(血条消失());
     }
 
@@ -238,10 +233,10 @@ public class SimpleEnemyLogic : SimpleState
 
     private void LateUpdate()
     {
-        if ((bool)血条)
+        if (血条)
         {
             // Bar follows the enemy 0.2 above it and 20 units toward the camera.
-            血条.transform.position = base.transform.position + new Vector3(0f, 0.2f, -20f);
+            血条.transform.position = transform.position + new Vector3(0f, 0.2f, -20f);
         }
     }
 
@@ -278,12 +273,12 @@ public class SimpleEnemyLogic : SimpleState
 
     public void 恢复生命值(float 参考持续时间, float 参考回复总量)
     {
-        float a = v.Get<float>("生命值");
-        float b = (float)v.Get<float>("最大生命值");
+        float 生命值 = v.Get<float>("生命值");
+        float 最大生命值 = v.Get<float>("最大生命值");
         // Heals a share of max health per frame; over 参考持续时间 seconds the total is about max ×
         // 参考回复总量, e.g. max 10, total 1.5, duration 0.5 → 30 per second, capped at max.
-        a += b * 参考回复总量 / 参考持续时间 * Time.deltaTime;
-        v.Set("生命值", (a > b) ? b : a);
+        生命值 += 最大生命值 * 参考回复总量 / 参考持续时间 * Time.deltaTime;
+        v.Set("生命值", 生命值 > 最大生命值 ? 最大生命值 : 生命值);
         血条特效();
     }
 }
