@@ -28,13 +28,11 @@ public  abstract class GameElement : MonoBehaviour
     }
 	public T 获取父组对象属性<T>(string 属性名)
 	{
-		var result = 获取其他物体对象属性<T>(父组对象,属性名);
-		return result;
+		return 获取其他物体对象属性<T>(父组对象,属性名);
     }
     public T 获取其他物体对象属性<T>(GameObject go, string 属性名)
     {
         // go needs a Bolt Variables component declaring 属性名.
-        var result = go.GetComponent<Variables>().declarations.Get<T>(属性名);
-        return result;
+        return go.GetComponent<Variables>().declarations.Get<T>(属性名);
     }
 }

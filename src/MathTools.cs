@@ -9,14 +9,14 @@ public class MathTools : MonoBehaviour {
 	/// </summary>
 	public List<EnemySpawnerInfo> RandomEnemys(int totalHp)
 	{
-		int Amount = Random.Range(1, 5);
+		int amount = Random.Range(1, 5);
 		List<int> indexList = new List<int>();
 		for (int x = 0; x < 7; x++)
 		{
 			indexList.Add(x);
 		}
 		//去除指定数量的列表
-		for (int i = 0; i < 7-Amount; i++)
+		for (int i = 0; i < 7-amount; i++)
 		{
 			int index = Random.Range(0,indexList.Count);
 			indexList.RemoveAt(index);
@@ -26,24 +26,24 @@ public class MathTools : MonoBehaviour {
 
         for (int i = 0; i < indexList.Count; i++)
         {
-			var temp = new EnemySpawnerInfo();
+			var info = new EnemySpawnerInfo();
 			//如果是最后一个：剩余Hp就可以随机
 			if (i==indexList.Count-1)
 			{
-				temp.Hp = totalHp;
+				info.Hp = totalHp;
             }
 			else
 			{
 				//否则，指定适当的Hp,防止太平均,防止通过
 				int hp = Mathf.Min(totalHp, Random.Range(1, totalHp<10?totalHp:(int)(totalHp*0.7f)));
 				totalHp -= hp;
-				temp.Hp = hp;
+				info.Hp = hp;
 			}
 			// Entries with no Hp left are dropped, so fewer slots than picked may be returned.
-			if (temp.Hp>0)
+			if (info.Hp>0)
 			{
-				temp.Pos = indexList[i];
-				resultInfos.Add(temp);
+				info.Pos = indexList[i];
+				resultInfos.Add(info);
             }
         }
 		return resultInfos;

@@ -30,7 +30,7 @@ public class OddsConfigAsset : ScriptableObject
 				}
 				else
 				{
-					newOddsConfig.Odds = (int)(item.Odds * GameConfig.I.关卡配置.分裂获取曲线.Evaluate((float)Player.I.获得分裂次数 / GameConfig.I.关卡配置.球上限数量.Evaluate((float)Variables.ActiveScene.Get<int>("CurLayer"))));
+					newOddsConfig.Odds = (int)(item.Odds * GameConfig.I.关卡配置.分裂获取曲线.Evaluate(Player.I.获得分裂次数 / GameConfig.I.关卡配置.球上限数量.Evaluate(Variables.ActiveScene.Get<int>("CurLayer"))));
 					// The floor of 5 keeps matching prefabs selectable even when the curve gives
 					// zero.
 					newOddsConfig.Odds = newOddsConfig.Odds < 5 ? 5 : newOddsConfig.Odds;

@@ -110,7 +110,7 @@ public class WaveEffect : MonoBehaviour
                             var logic = item.GetComponent<SimpleEnemyLogic>();
                             if(logic)
                             {
-                                item.GetComponent<SimpleEnemyLogic>().恢复生命值(冲击波持续时间, 1.5f);
+                                logic.恢复生命值(冲击波持续时间, 1.5f);
                             } 
                         }
                     });
