@@ -58,12 +58,12 @@ public class 定时复活: DeadEven
 	IEnumerator 复活(GameObject child,PrefabGroup pg)
 	{
 		// The parent is cached before the wait, because the dead child may be gone afterwards.
-		Transform transp=child.transform.parent;
+		Transform 原父物体=child.transform.parent;
 		yield return new WaitForSeconds(复活时间);
 		// Only the first chlidInfos entry sharing that parent is respawned.
 		foreach (var item in pg.chlidInfos)
 		{
-			if (item.parent==transp)
+			if (item.parent==原父物体)
 			{
 				GameObject newItem = PrefabGroup.SpawnItem(item);
 				PrefabGroup.FromPrefabGroupToList(newItem,pg.gameObject);

@@ -95,12 +95,12 @@ public class GameTools
         物体世界坐标 = new Vector3(物体世界坐标.x, 物体世界坐标.y);
         手指世界坐标 = new Vector3(手指世界坐标.x, 手指世界坐标.y);
         //物体发射方向
-        Vector3 card = Vector3.Normalize(物体世界坐标 - 手指世界坐标);
+        Vector3 发射方向 = Vector3.Normalize(物体世界坐标 - 手指世界坐标);
         // The cast only hits physics layers 10, 11 and 13.
         int layer = (1 << 10) | (1 << 11) | (1 << 13);
         // The cast uses radius 0.19 and length 4. The direction runs from the finger to the
         // object, so the line points away from the drag.
-        var hit = Physics2D.CircleCast(物体世界坐标, 0.19f, card, 4, layer);
+        var hit = Physics2D.CircleCast(物体世界坐标, 0.19f, 发射方向, 4, layer);
         List<Vector3> pointlist = new List<Vector3>();
         if (hit)
         {
@@ -112,16 +112,16 @@ public class GameTools
             // reflected end.
             pointlist.Add(new Vector3(hit.centroid.x, hit.centroid.y, 40));
             //缩减之后的射程
-            float wide = Vector2.Distance(hit.centroid, new Vector2(物体世界坐标.x, 物体世界坐标.y));
+            float 命中距离 = Vector2.Distance(hit.centroid, new Vector2(物体世界坐标.x, 物体世界坐标.y));
             //反射方向
-            pointlist.Add(new Vector3(hit.centroid.x, hit.centroid.y, 40) + Vector3.Reflect(card, hit.normal) * (4 - wide));
+            pointlist.Add(new Vector3(hit.centroid.x, hit.centroid.y, 40) + Vector3.Reflect(发射方向, hit.normal) * (4 - 命中距离));
         }
         else
         {
             //球原点
             pointlist.Add(new Vector3(物体世界坐标.x, 物体世界坐标.y, 40));
             //发射方向
-            pointlist.Add(new Vector3(物体世界坐标.x + card.x * 4, 物体世界坐标.y + card.y * 4, 40));
+            pointlist.Add(new Vector3(物体世界坐标.x + 发射方向.x * 4, 物体世界坐标.y + 发射方向.y * 4, 40));
         }
         //预判线改变
 
