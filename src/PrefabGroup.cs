@@ -95,7 +95,7 @@ public class PrefabGroup : GameElement
         if (是否有死亡降生物())
         {
             GameObject 最外层父组 = GameTools.获取最外层的父组对象(gameObject);
-            死亡降生物.parent = GameTools.获取最外层的父组对象(gameObject).transform;
+            死亡降生物.parent = 最外层父组.transform;
             GameObject go = SpawnItem(死亡降生物);
             // Registers the spawn in the outermost group's active list, so that group waits for it
             // before it is itself destroyed.
@@ -112,7 +112,7 @@ public class PrefabGroup : GameElement
             GameObject go2 = SpawnItem(new ChlidPrefabInfo
             {
                 prefab = 消灭奖励.GetARadomAward(),
-                parent = GameTools.获取最外层的父组对象(gameObject).transform
+                parent = 最外层父组.transform
             });
             FromPrefabGroupToList(go2, 最外层父组);
             go2.transform.position = (死亡降生物的出生位置否跟随最后一个物体 ? child.transform.position : transform.position);

@@ -91,7 +91,7 @@ public class SimpleEnemyLogic : SimpleState
                         GameObject item = PrefabGroup.SpawnItem(new ChlidPrefabInfo
                         {
                             prefab = 掉落奖励.GetARadomAward(),
-                            parent = GameTools.获取最外层的父组对象(gameObject).transform
+                            parent = 最外层父组.transform
                         });
                         PrefabGroup.FromPrefabGroupToList(item, 最外层父组);
                         item.transform.position = transform.position;
